@@ -251,6 +251,8 @@ namespace AWNewMachineSetup
 
 		private void Button12_Click(object sender, EventArgs e) => Process.Start("C:\\DISK");
 
+		private void Button13_Click(object sender, EventArgs e) => Process.Start("C:\\COAServer");
+
 		private void Button3_Click(object sender, EventArgs e) => Process.Start("powercfg.cpl");
 
 		private void Button14_Click(object sender, EventArgs e) => Process.Start("control.exe", "desk.cpl,,1");
