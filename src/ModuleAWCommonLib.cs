@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using Microsoft.VisualBasic;
 
 namespace AWNewMachineSetup
@@ -58,16 +59,7 @@ namespace AWNewMachineSetup
 		// "0011223344AA" -> "00-11-22-33-44-AA"
 		public static string MacAddressToView(string strMacAddress)
 		{
-			var objView = new StringBuilder();
-			for (int i = 0; i < strMacAddress.Length; i += 2)
-			{
-				if (i > 0)
-				{
-					objView.Append("-");
-				}
-				objView.Append(strMacAddress.Substring(i, Math.Min(2, strMacAddress.Length - i)));
-			}
-			return objView.ToString();
+			return Regex.Replace(strMacAddress, "(..)(?!$)", "$1-");
 		}
 
 		// MACアドレスを持つネットワークアダプタの数。アドレスは pstrAdapterMacaddress へ
@@ -142,6 +134,7 @@ namespace AWNewMachineSetup
 			}
 			catch (WebException ex) when (((FtpWebResponse)ex.Response)?.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
 			{
+				// 既にあるフォルダ: 同じ電話番号でもう一度送るときはそのまま続ける
 			}
 		}
 
@@ -169,7 +162,8 @@ namespace AWNewMachineSetup
 				lstLines.Add("[" + strSection + "]");
 				lstLines.Add(strKey + "=" + strValue);
 			}
-			File.WriteAllLines(ProgramFolderPath(strFileName), lstLines, Encoding.Default);
+			// プロファイル関数と同じく、BOM を付けず CRLF で書く
+			File.WriteAllBytes(ProgramFolderPath(strFileName), Encoding.Default.GetBytes(string.Join("\r\n", lstLines) + "\r\n"));
 		}
 
 		// セクションの COUNT を1増やし、その番号のキーに値を書く
