@@ -230,7 +230,7 @@ namespace AWNewMachineSetup
 			}
 
 			System.Windows.Forms.Application.DoEvents();
-			PCIntomationTransfer(TextBox2.Text);
+			PCInformationTransfer(TextBox2.Text);
 
 			CommentAdd("ファイルのダウンロード完了");
 		}
@@ -262,7 +262,7 @@ namespace AWNewMachineSetup
 		private void Button16_Click(object sender, EventArgs e) => Process.Start("C:\\AWApps");
 
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
-		public void PCIntomationTransfer(string strTel)
+		public void PCInformationTransfer(string strTel)
 		{
 			int i;
 			string strTargetFile;
