@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using FileSystem = Microsoft.VisualBasic.FileIO.FileSystem;
@@ -261,7 +260,6 @@ namespace AWNewMachineSetup
 
 		private void Button16_Click(object sender, EventArgs e) => Process.Start("C:\\AWApps");
 
-		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		public void PCInformationTransfer(string strTel)
 		{
 			int i;
